@@ -1,0 +1,48 @@
+using static RAGE.Native.Invoker;
+using static RAGE.Elements.Entities;
+
+namespace RAGE.Elements
+{
+    /// <summary>
+    /// Player wrapper. Get instances through ElementRegistry so each remote id maps to one object.
+    /// </summary>
+    public class Player : PedBase
+    {
+        public Player() { }
+        public Player(ushort remote) : base(remote, Type.Player) { }
+
+
+        /// <summary>
+        /// Специфичные данные сущности. У игрока возвращает имя.
+        /// </summary>
+        public string Name => RAGE.Native.Bridge.EntityGetName(remoteId, 0);
+
+        /// <summary>
+        /// Транспорт, которым занят игрок. null если игрок не в транспорте или невалиден.
+        /// </summary>
+        public Vehicle Vehicle
+        {
+            get
+            {
+                // A handle of 0 means no vehicle. An id below zero means the handle does not map
+                // to a known vehicle. Both cases give null.
+                var handle = RAGE.Native.Bridge.EntityGetHandle(remoteId, 1);
+                if (handle == 0) return null;
+                var id = RAGE.Native.Bridge.EntityIdFromHandle(handle, 1);
+                return id >= 0 ? ElementRegistry.Vehicle((ushort)id) : null;
+            }
+        }
+
+        /// <summary>
+        /// Null when the bridge reports a negative id, which means there is no local player id yet.
+        /// </summary>
+        public static Player LocalPlayer
+        {
+            get
+            {
+                var id = RAGE.Native.Bridge.LocalPlayerRemoteId();
+                return id >= 0 ? ElementRegistry.Player((ushort)id) : null;
+            }
+        }
+    }
+}

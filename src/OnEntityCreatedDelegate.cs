@@ -1,0 +1,8 @@
+namespace RAGE
+{
+    /// <summary>
+    /// Receives the created entity wrapper.
+    /// </summary>
+    public delegate void OnEntityCreatedDelegate(RAGE.Elements.Entity entity);
+
+}

@@ -1,0 +1,7 @@
+namespace RAGE
+{
+    /// <summary>
+    /// Takes no arguments.
+    /// </summary>
+    public delegate void OnGuiReadyDelegate();
+}

@@ -1,0 +1,7 @@
+namespace RAGE
+{
+    /// <summary>
+    /// Receives the chat text and cancel arguments.
+    /// </summary>
+    public delegate void OnPlayerChatDelegate(string text, Events.CancelEventArgs cancel);
+}

@@ -1,0 +1,7 @@
+namespace RAGE
+{
+    /// <summary>
+    /// Receives the waypoint position.
+    /// </summary>
+    public delegate void OnPlayerCreateWaypointDelegate(Vector3 position);
+}
