@@ -14,11 +14,11 @@ namespace RAGE.Native
         /// 8-byte slot and hands over a contiguous Vector3 block for the vec3 arguments.
         /// </summary>
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        public static unsafe long Call(ulong hash, int retKind, long* vals, int count, float* vec3)
+        public static unsafe long Call(ulong hash, long? retKind, void* vals = null, int count = 0, float* vec3 = null)
         {
-            // hash selects the native and retKind tells the bridge how to read the return slot;
-            // vals holds count 8-byte slots.
-            return Bridge.InvokeNative(hash, retKind, vals, count, vec3);
+            // hash selects the native and retKind tells the bridge how to read the return slot
+            // (null: not read, as 0); vals holds count 8-byte slots.
+            return Bridge.InvokeNative(hash, (int)(retKind ?? 0), (long*)vals, count, vec3);
         }
 
         /// <summary>Float bits, zero-extended into a 64-bit slot.</summary>
