@@ -69,9 +69,9 @@ namespace RAGE.Elements
         }
 
         /// <summary>
-        /// Returns null for any type not listed here.
+        /// Returns null for any type not listed here. dummyType is used only for dummies.
         /// </summary>
-        public static Entity For(Type t, ushort id)
+        public static Entity For(Type t, ushort id, int dummyType = 0)
         {
             switch (t)
             {
@@ -86,7 +86,7 @@ namespace RAGE.Elements
                 case Type.Camera: return Camera(id);
                 case Type.Checkpoint: return Checkpoint(id);
                 case Type.Colshape: return Colshape(id);
-                case Type.DummyEntity: return Dummy(id, 0);
+                case Type.DummyEntity: return Dummy(id, dummyType);
                 default: return null;
             }
         }

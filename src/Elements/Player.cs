@@ -24,9 +24,10 @@ namespace RAGE.Elements
         {
             get
             {
-                // A handle of 0 means no vehicle. An id below zero means the handle does not map
-                // to a known vehicle. Both cases give null.
-                var handle = RAGE.Native.Bridge.EntityGetHandle(remoteId, 1);
+                // The handle of the vehicle the player's ped is in. A handle of 0 means no vehicle.
+                // An id below zero means the handle does not map to a known vehicle. Both cases
+                // give null.
+                var handle = GetVehicleIsIn(false);
                 if (handle == 0) return null;
                 var id = RAGE.Native.Bridge.EntityIdFromHandle(handle, 1);
                 return id >= 0 ? ElementRegistry.Vehicle((ushort)id) : null;

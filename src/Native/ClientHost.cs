@@ -155,13 +155,13 @@ namespace RAGE.Native
         static unsafe Vector3 Vec(ClrEventArg* a, int c, int i)
             => Has(a, c, i) && a[i].Kind == KindVec3 ? new Vector3(a[i].X, a[i].Y, a[i].Z) : null;
 
-        static unsafe Entity Ent(ClrEventArg* a, int c, int i)
+        static unsafe Entity Ent(ClrEventArg* a, int c, int i, int dummyType = 0)
         {
             if (!Has(a, c, i)) return null;
             if (a[i].Kind != KindEntity && a[i].Kind != KindPool) return null;
             // Entity and pool arguments resolve through the registry by type and remote id, which
             // is narrowed to 16 bits.
-            return ElementRegistry.For((RAGE.Elements.Type)a[i].EntType, (ushort)a[i].RemoteId);
+            return ElementRegistry.For((RAGE.Elements.Type)a[i].EntType, (ushort)a[i].RemoteId, dummyType);
         }
 
         static unsafe Player Plr(ClrEventArg* a, int c, int i) => Ent(a, c, i) as Player;
@@ -275,7 +275,13 @@ namespace RAGE.Native
 
                 // entities ---------------------------------------------------------
                 case "entityCreated":   Events.OnEntityCreated?.Invoke(Ent(a, c, 0)); break;
-                case "entityDestroyed": Events.OnEntityDestroyed?.Invoke(Ent(a, c, 0)); break;
+                case "entityDestroyed":
+                    Entity gone = Ent(a, c, 0);
+                    Events.OnEntityDestroyed?.Invoke(gone);
+                    // Once the handlers have run, the wrapper is forgotten, so a later entity with
+                    // this type and id gets a fresh one.
+                    if (gone != null) ElementRegistry.Forget(gone.Type, gone.RemoteId);
+                    break;
                 case "entityStreamIn":  Events.OnEntityStreamIn?.Invoke(Ent(a, c, 0)); break;
                 case "entityStreamOut": Events.OnEntityStreamOut?.Invoke(Ent(a, c, 0)); break;
                 case "entityControllerChange": Events.OnEntityControllerChange?.Invoke(Ent(a, c, 0), Plr(a, c, 1)); break;
@@ -302,8 +308,12 @@ namespace RAGE.Native
                     break;
 
                 // dummies ----------------------------------------------------------
-                case "dummyEntityCreated":   Events.OnDummyEntityCreated?.Invoke(Int(a, c, 0), Ent(a, c, 1) as DummyEntity); break;
-                case "dummyEntityDestroyed": Events.OnDummyEntityDestroyed?.Invoke(Int(a, c, 0), Ent(a, c, 1) as DummyEntity); break;
+                case "dummyEntityCreated":   Events.OnDummyEntityCreated?.Invoke(Int(a, c, 0), Ent(a, c, 1, Int(a, c, 0)) as DummyEntity); break;
+                case "dummyEntityDestroyed":
+                    DummyEntity goneDummy = Ent(a, c, 1) as DummyEntity;
+                    Events.OnDummyEntityDestroyed?.Invoke(Int(a, c, 0), goneDummy);
+                    if (goneDummy != null) ElementRegistry.Forget(goneDummy.Type, goneDummy.RemoteId);
+                    break;
 
                 // ui ---------------------------------------------------------------
                 case "browserCreated":       Events.OnBrowserCreated?.Invoke(new Ui.HtmlWindow((ushort)Int(a, c, 0))); break;
@@ -345,6 +355,11 @@ namespace RAGE.Native
                     // converted to objects.
                     object[] callArgs = AsObjects(a, c);
                     Events.Invoke(name, callArgs);
+                    // A client procedure under this name answers through CallRemote, under the
+                    // same name.
+                    ProcDelegate proc;
+                    lock (Events.Procs) Events.Procs.TryGetValue(name, out proc);
+                    if (proc != null) Bridge.CallRemote(name, ArgCodec.Join(new[] { proc(callArgs) }));
                     if (Events.EnableKeyRemoteEvent)
                         Events.OnEventTriggeredByKey?.Invoke(Joaat(name), callArgs, cancel);
                     break;
