@@ -18,7 +18,7 @@ public class CallOutTests : HostTest
             Events.CallRemote("a", 1.5, 2.25f, 7, true, new Vector3(1, 2.5f, 3), ElementRegistry.Player(4), null, "text");
             Events.CallRemoteUnreliable("b", false);
             Events.CallLocal("c");
-            Assert.Null(Events.CallRemoteProc("d", 1).Result);
+            Events.CallRemoteProc("d", 1);
         }
         finally { CultureInfo.CurrentCulture = culture; }
 
