@@ -129,14 +129,14 @@ namespace RAGE.Game
         public static void ClearPedTasks(int ped) => Invoke(16280297226355339981ul, 0, ped);
         public static void ClearPedTasksImmediately(int ped) => Invoke(12295758863867781272ul, 0, ped);
         /// <summary>
-        /// The native receives the address of a zeroed 64-bit local rather than the caller's int.
-        /// Any value already in taskSequence is not sent. After the call, the low 32 bits written
+        /// The native receives the address of a 64-bit local holding the caller's int, so the
+        /// value already in taskSequence is sent. After the call, the low 32 bits written
         /// there are copied back to the ref parameter.
         /// </summary>
         public static unsafe void ClearSequenceTask(ref int taskSequence)
         {
-            // Zero-initialised so the value read back is 0 if the native writes nothing.
-            long value = 0;
+            // Starts with the caller's handle so the native works on that sequence.
+            long value = taskSequence;
             // The slot's address is cast to long so it fits the uniform argument array. The local
             // lives on this stack frame, so it cannot move during the call.
             Invoke(4053593907568086412ul, 0, (long)&value);
@@ -277,7 +277,7 @@ namespace RAGE.Game
             }
         }
         /// <summary>
-        /// Same pattern as ClearSequenceTask. The handle comes back through a zeroed 64-bit slot,
+        /// Similar to ClearSequenceTask. The handle comes back through a zeroed 64-bit slot,
         /// and the caller's incoming value is not sent.
         /// </summary>
         public static unsafe void OpenSequenceTask(ref int taskSequence)
