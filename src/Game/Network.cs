@@ -151,10 +151,11 @@ namespace RAGE.Game
         /// </summary>
         public static unsafe void GetDateAndTimeFromUnixEpoch(int unixEpoch, ref int timeStructure)
         {
-            // A single 8-byte slot is all the native receives here, although the summary describes
-            // a nine-int structure. Only the first int is copied back into timeStructure.
-            var varPtrArgs0 = stackalloc long[1];
-            varPtrArgs0[0] = 0L;
+            // The native receives a buffer of nine 8-byte slots, large enough for the nine-int
+            // structure in the summary. Only the first int is copied back into timeStructure.
+            var varPtrArgs0 = stackalloc long[9];
+            for (var i = 0; i < 9; i++)
+                varPtrArgs0[i] = 0L;
             var varArgs = stackalloc long[2];
             varArgs[0] = unixEpoch;
             varArgs[1] = (long) varPtrArgs0;
