@@ -939,7 +939,7 @@ namespace RAGE.Game
         {
             long* arg = stackalloc long[3];
             arg[0] = Invoker.F2B(modifier);
-            arg[1] = Invoker.F2B(p2);
+            arg[1] = p2;
             arg[2] = 0;
             Invoker.Call(5349651752238059570, 0, arg, 3, null);
         }
