@@ -50,10 +50,11 @@ namespace RAGE.Game
 
         public static unsafe bool GetEventData(bool p0, int eventNum, ref int argStruct, int argStructSize)
         {
-            // The native writes its output into this single zeroed slot. Zeroing it means a call
+            // The native writes its output into these zeroed slots. Zeroing them means a call
             // that writes nothing yields 0 rather than stack garbage.
-            long* result = stackalloc long[1];
-            for (int i = 0; i < 1; i++)
+            int resultSlots = Math.Max(1, argStructSize);
+            long* result = stackalloc long[resultSlots];
+            for (int i = 0; i < resultSlots; i++)
             {
                 result[i] = 0L;
             }
@@ -260,12 +261,11 @@ namespace RAGE.Game
         /// </summary>
         public static unsafe void TriggerScriptEvent(bool p0, ref int args, int argCount, int bit)
         {
-            // This slot is zeroed, and its address is passed to the native in place of the
-            // caller's value.
+            // This slot is given the caller's value, and its address is passed to the native.
             long* eventArgs = stackalloc long[1];
             for (int i = 0; i < 1; i++)
             {
-                eventArgs[i] = 0L;
+                eventArgs[i] = args;
             }
             long* callArgs = stackalloc long[4];
             callArgs[0] = p0 ? 1 : 0;
