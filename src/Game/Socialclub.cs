@@ -26,11 +26,11 @@ namespace RAGE.Game
 
         public static unsafe void ScEmailMessagePushGamerToRecipList(ref int player)
         {
-            // The slot is zeroed so that a value the native does not write reads back as 0.
+            // The slot is seeded with player so that the native reads the caller's value.
             long* result = stackalloc long[1];
             for (int i = 0; i < 1; i++)
             {
-                result[i] = 0L;
+                result[i] = player;
             }
             long* args = stackalloc long[1];
             args[0] = (long)result;
