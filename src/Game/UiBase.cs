@@ -1723,13 +1723,13 @@ namespace RAGE.Game
 
         /// <summary>
         /// The incoming blip value is not placed in the slot buffer. The only slot passed is the
-        /// address of a zeroed scratch slot, and afterwards blip receives whatever the native left
-        /// there: 0 if nothing was written.
+        /// address of a scratch slot holding the incoming blip, and afterwards blip receives
+        /// whatever the native left there.
         /// </summary>
         public static unsafe void RemoveBlip(ref Int32 blip)
         {
             long* _tA = stackalloc long[1];
-            for (int _i = 0; _i < 1; _i++) _tA[_i] = 0;
+            for (int _i = 0; _i < 1; _i++) _tA[_i] = blip;
             long* _iA = stackalloc long[1];
             *(ulong*)_iA = (ulong)_tA;
             Native.Invoker.Call(9702532981073061341ul, 0, _iA, 1, null);
