@@ -355,10 +355,10 @@ namespace RAGE.Game
 			// The engine writes through a pointer to a 64-bit cell, so a scratch cell is used
 			// instead of a pointer to the caller's int.
 			long* rv_train = stackalloc long[1];
-			// The cell is cleared first so that, if the engine leaves it untouched, the caller
-			// reads back 0 rather than stack garbage.
+			// The cell is seeded with the caller's handle so the engine receives it, and the
+			// caller reads back that handle rather than stack garbage if the engine leaves it untouched.
 			for (uint i = 0; i < 1; i++)
-				rv_train[i] = 0;
+				rv_train[i] = train;
 			long* args = stackalloc long[1];
 			*(ulong*)args = (ulong)(long*)rv_train;
 			Invoker.Call(6590650039989028757ul, 0, args, 1, null);
@@ -381,16 +381,16 @@ namespace RAGE.Game
         /// <param name="vehicle"></param>
         public static unsafe void DeleteVehicle(ref int vehicle)
         {
-			// Same pattern as the other by-reference calls: a 64-bit cell, cleared, its address
-			// passed as the only argument, and the result copied back.
+			// Same pattern as the other by-reference calls: a 64-bit cell, seeded with the caller's
+			// handle, its address passed as the only argument, and the result copied back.
 			long* rv_vehicle = stackalloc long[1];
 			for (uint i = 0; i < 1; i++)
-				rv_vehicle[i] = 0;
+				rv_vehicle[i] = vehicle;
 			long* args = stackalloc long[1];
 			*(ulong*)args = (ulong)(long*)rv_vehicle;
 			Invoker.Call(16877355631701828943ul, 0, args, 1, null);
 			// After the call the caller's variable holds whatever the engine left in the cell,
-			// which is 0 if nothing was written.
+			// which is the original handle if nothing was written.
 			vehicle = (int)rv_vehicle[0];
         }
 
@@ -2869,7 +2869,7 @@ namespace RAGE.Game
         {
 			long* rv_train = stackalloc long[1];
 			for (uint i = 0; i < 1; i++)
-				rv_train[i] = 0;
+				rv_train[i] = train;
 			long* args = stackalloc long[2];
 			*(ulong*)args = (ulong)(long*)rv_train;
 			args[1] = p1 ? 1 : 0;
