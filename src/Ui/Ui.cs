@@ -113,9 +113,9 @@ public class HtmlWindow
     }
 
     /// <summary>
-    /// Escapes only backslashes and double quotes, so newlines and other control characters pass
+    /// Escapes backslashes, double quotes, newlines and carriage returns; other control characters pass
     /// through unchanged.
     /// </summary>
     private static string Quote(string s) =>
-        "\"" + (s ?? string.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"";
+        "\"" + (s ?? string.Empty).Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\n", "\\n").Replace("\r", "\\r") + "\"";
 }
