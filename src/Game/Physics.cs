@@ -141,15 +141,14 @@ public static class Physics
         long* ptr = stackalloc long[1];
         for (int i = 0; i < 1; i++)
         {
-            ptr[i] = 0L;
+            ptr[i] = rope;
         }
 
         long* ptr2 = stackalloc long[1];
         *ptr2 = (long)(nuint)ptr;
         Invoker.Call(5959531772662662729uL, 0, ptr2, 1, null);
-        // The caller's rope value is not sent to the native: the native receives a pointer to a
-        // zeroed slot and rope is overwritten with what it leaves there, so an unchanged slot
-        // resets rope to 0.
+        // The native receives a pointer to a slot holding the caller's rope, and rope is
+        // overwritten with what it leaves there.
         rope = (int)(*ptr);
     }
 
@@ -166,13 +165,13 @@ public static class Physics
         long* ptr = stackalloc long[1];
         for (int i = 0; i < 1; i++)
         {
-            ptr[i] = 0L;
+            ptr[i] = rope;
         }
 
         long* ptr2 = stackalloc long[1];
         *ptr2 = (long)(nuint)ptr;
-        // Unlike the other ref wrappers, the value passed by ref is never read; a zeroed slot is
-        // passed by address and whatever the native leaves there is copied back into rope.
+        // The slot holding rope is passed by address and whatever the native leaves there is
+        // copied back into rope.
         long result = Invoker.Call(18254295171343707542uL, 3, ptr2, 1, null);
         rope = (int)(*ptr);
         // Return kind 3 yields a boolean, where any nonzero result counts as true.
@@ -264,15 +263,15 @@ public static class Physics
         long* ptr = stackalloc long[1];
         for (int i = 0; i < 1; i++)
         {
-            ptr[i] = 0L;
+            ptr[i] = rope;
         }
 
         long* ptr2 = stackalloc long[2];
         *ptr2 = (long)(nuint)ptr;
         ptr2[1] = (toggle ? 1 : 0);
         Invoker.Call(17391114195629202344uL, 0, ptr2, 2, null);
-        // The same out-only pattern as DeleteRope: the incoming rope is ignored and replaced by
-        // the slot's final contents.
+        // The same pattern as DeleteRope: the incoming rope is sent and replaced by the slot's
+        // final contents.
         rope = (int)(*ptr);
     }
 
