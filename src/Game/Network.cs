@@ -1207,17 +1207,19 @@ namespace RAGE.Game
         {
             // The two out-pointers are not adjacent in the argument list: bufferSize sits between
             // them in slot 1.
-            var varPtrArgs0 = stackalloc long[2];
+            // clanDesc gets bufferSize slots, as the native fills that many.
+            var descSlots = Math.Max(1, bufferSize);
+            var varPtrArgs0 = stackalloc long[descSlots + 1];
             varPtrArgs0[0] = 0L;
-            varPtrArgs0[1] = 0L;
+            varPtrArgs0[descSlots] = 0L;
             var varArgs = stackalloc long[3];
             varArgs[0] = (long) varPtrArgs0;
             varArgs[1] = bufferSize;
-            // This must point at the second storage slot, separate from the clanDesc slot.
-            varArgs[2] = (long) (varPtrArgs0 + 1);
+            // This must point at the storage slot after the clanDesc slots.
+            varArgs[2] = (long) (varPtrArgs0 + descSlots);
             var varResult = Invoker.Call(17214704787170742202, 3, varArgs, 3, null) != 0L;
             clanDesc = (int) varPtrArgs0[0];
-            networkHandle = (int) varPtrArgs0[1];
+            networkHandle = (int) varPtrArgs0[descSlots];
             return varResult;
         }
 
@@ -1964,7 +1966,7 @@ namespace RAGE.Game
         /// </summary>
         public static unsafe void NetworkGetLocalHandle(ref int networkHandle, int bufferSize)
         {
-            var varPtrArgs0 = stackalloc long[1];
+            var varPtrArgs0 = stackalloc long[Math.Max(1, bufferSize)];
             varPtrArgs0[0] = 0L;
             var varArgs = stackalloc long[2];
             varArgs[0] = (long) varPtrArgs0;
@@ -2320,7 +2322,7 @@ namespace RAGE.Game
         {
             // The pointer sits in slot 1 between friendIndex and bufferSize. The native writes
             // only through that pointer, so only 32 bits reach networkHandle.
-            var varPtrArgs0 = stackalloc long[1];
+            var varPtrArgs0 = stackalloc long[Math.Max(1, bufferSize)];
             varPtrArgs0[0] = 0L;
             var varArgs = stackalloc long[3];
             varArgs[0] = friendIndex;
@@ -2340,7 +2342,7 @@ namespace RAGE.Game
             var ptrArgMemberId = Invoker.Utf8(memberId);
             try
             {
-                var varPtrArgs0 = stackalloc long[1];
+                var varPtrArgs0 = stackalloc long[Math.Max(1, bufferSize)];
                 varPtrArgs0[0] = 0L;
                 var varArgs = stackalloc long[3];
                 varArgs[0] = ptrArgMemberId;
@@ -2360,7 +2362,7 @@ namespace RAGE.Game
         /// </summary>
         public static unsafe void NetworkHandleFromPlayer(int player, ref int networkHandle, int bufferSize)
         {
-            var varPtrArgs0 = stackalloc long[1];
+            var varPtrArgs0 = stackalloc long[Math.Max(1, bufferSize)];
             varPtrArgs0[0] = 0L;
             var varArgs = stackalloc long[3];
             varArgs[0] = player;
@@ -2380,7 +2382,7 @@ namespace RAGE.Game
             var ptrArgUserId = Invoker.Utf8(userId);
             try
             {
-                var varPtrArgs0 = stackalloc long[1];
+                var varPtrArgs0 = stackalloc long[Math.Max(1, bufferSize)];
                 varPtrArgs0[0] = 0L;
                 var varArgs = stackalloc long[3];
                 varArgs[0] = ptrArgUserId;
