@@ -98,5 +98,8 @@ public class CallOutTests : HostTest
                              "executeJs 7 if(window.mp&&mp.trigger)mp.trigger(\"say\\\"it\",\"1\u001Fa\\\\b\");",
                              "executeJs 7 if(window.mp&&mp.trigger)mp.trigger(\"ask\",\"\");",
                              "executeJs 7 location.reload();" }, Lines[^4..]);
+
+        window.Call("say", "two\nlines\r");
+        Assert.Equal("executeJs 7 if(window.mp&&mp.trigger)mp.trigger(\"say\",\"two\\nlines\\r\");", Lines[^1]);
     }
 }

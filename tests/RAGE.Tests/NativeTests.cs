@@ -51,6 +51,14 @@ public class NativeTests : HostTest
         int first = 0, second = 0;
         Ai.GetNavmeshRouteDistanceRemaining(1, ref first, ref second);
         Assert.Equal((42, 43), (first, second));
+
+        long sent = 0;
+        during.OnNative = slots => sent = *(long*)slots[0];
+        int vehicle = 12, blip = 14;
+        RAGE.Game.Vehicle.DeleteVehicle(ref vehicle);
+        Assert.Equal(12, sent);
+        UiBase.RemoveBlip(ref blip);
+        Assert.Equal(14, sent);
     }
 
     [Fact]
