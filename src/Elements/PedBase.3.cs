@@ -921,8 +921,7 @@ namespace RAGE.Elements
         /// </summary>
         public unsafe bool GetHeadBlendData(ref int headBlendData)
         {
-            var unused0 = stackalloc long[1] { 0 };
-            var n0 = unused0;
+            var n0 = stackalloc long[1] { 0 };
             var n1 = stackalloc long[2];
             n1[0] = Handle;
             n1[1] = (long) n0;
@@ -947,8 +946,7 @@ namespace RAGE.Elements
         /// </summary>
         public unsafe bool GetLastDamageBone(ref int outBone)
         {
-            var unused0 = stackalloc long[1] { 0 };
-            var n0 = unused0;
+            var n0 = stackalloc long[1] { 0 };
             var n1 = stackalloc long[2];
             n1[0] = Handle;
             n1[1] = (long) n0;
@@ -978,8 +976,7 @@ namespace RAGE.Elements
         /// </summary>
         public unsafe int GetNearbyPeds(ref int sizeAndPeds, int ignore)
         {
-            var unused40 = stackalloc long[1] { 0 };
-            var n40 = unused40;
+            var n40 = stackalloc long[1] { 0 };
             var n0 = stackalloc long[3];
             n0[0] = Handle;
             n0[1] = (long) n40;
@@ -997,8 +994,7 @@ namespace RAGE.Elements
         /// </summary>
         public unsafe int GetNearbyVehicles(ref int sizeAndVehs)
         {
-            var unused0 = stackalloc long[1] { 0 };
-            var n0 = unused0;
+            var n0 = stackalloc long[1] { 0 };
             var n1 = stackalloc long[2];
             n1[0] = Handle;
             n1[1] = (long) n0;

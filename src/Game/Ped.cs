@@ -546,7 +546,7 @@ namespace RAGE.Game
             {
                 // Eight slots are reserved, but only the first is set to zero and only that one is
                 // read back after the call.
-                long* __ptr_0 = stackalloc long[8]; var __ptr_0_vfy = (long*)__ptr_0; for (int __z = 0; __z < 1; __z++) { __ptr_0_vfy[__z] = 0; }
+                long* __ptr_0 = stackalloc long[8]; for (int __z = 0; __z < 1; __z++) { __ptr_0[__z] = 0; }
                 long* __args = stackalloc long[10];
                 __args[0] = Invoker.F2B(x);
                 __args[1] = Invoker.F2B(y);
@@ -837,7 +837,7 @@ namespace RAGE.Game
             {
                 // Only the first eight bytes are zeroed and copied back into headBlendData,
                 // although eight slots are reserved.
-                long* __ptr_0 = stackalloc long[8]; var __ptr_0_vfy = (long*)__ptr_0; for (int __z = 0; __z < 1; __z++) { __ptr_0_vfy[__z] = 0; }
+                long* __ptr_0 = stackalloc long[8]; for (int __z = 0; __z < 1; __z++) { __ptr_0[__z] = 0; }
                 long* __args = stackalloc long[2];
                 __args[0] = ped;
                 ((ulong*)(__args))[1] = (ulong)__ptr_0;
@@ -891,7 +891,7 @@ namespace RAGE.Game
             unsafe
             {
                 // outBone is set from the first slot whether or not the call succeeds.
-                long* __ptr_0 = stackalloc long[8]; var __ptr_0_vfy = (long*)__ptr_0; for (int __z = 0; __z < 1; __z++) { __ptr_0_vfy[__z] = 0; }
+                long* __ptr_0 = stackalloc long[8]; for (int __z = 0; __z < 1; __z++) { __ptr_0[__z] = 0; }
                 long* __args = stackalloc long[2];
                 __args[0] = ped;
                 ((ulong*)(__args))[1] = (ulong)__ptr_0;
@@ -920,7 +920,7 @@ namespace RAGE.Game
             {
                 // The engine receives a pointer to this buffer, and only its first slot is
                 // returned through sizeAndPeds.
-                long* __ptr_0 = stackalloc long[8]; var __ptr_0_vfy = (long*)__ptr_0; for (int __z = 0; __z < 1; __z++) { __ptr_0_vfy[__z] = 0; }
+                long* __ptr_0 = stackalloc long[8]; for (int __z = 0; __z < 1; __z++) { __ptr_0[__z] = 0; }
                 long* __args = stackalloc long[3];
                 __args[0] = ped;
                 ((ulong*)(__args))[1] = (ulong)__ptr_0;
@@ -940,7 +940,7 @@ namespace RAGE.Game
             unsafe
             {
                 // As with nearby peds, only the first slot is copied back into sizeAndVehs.
-                long* __ptr_0 = stackalloc long[8]; var __ptr_0_vfy = (long*)__ptr_0; for (int __z = 0; __z < 1; __z++) { __ptr_0_vfy[__z] = 0; }
+                long* __ptr_0 = stackalloc long[8]; for (int __z = 0; __z < 1; __z++) { __ptr_0[__z] = 0; }
                 long* __args = stackalloc long[2];
                 __args[0] = ped;
                 ((ulong*)(__args))[1] = (ulong)__ptr_0;
@@ -1347,7 +1347,7 @@ namespace RAGE.Game
             {
                 // evadingEntity comes from the first slot and is zero unless the engine writes to
                 // it.
-                long* __ptr_0 = stackalloc long[8]; var __ptr_0_vfy = (long*)__ptr_0; for (int __z = 0; __z < 1; __z++) { __ptr_0_vfy[__z] = 0; }
+                long* __ptr_0 = stackalloc long[8]; for (int __z = 0; __z < 1; __z++) { __ptr_0[__z] = 0; }
                 long* __args = stackalloc long[2];
                 __args[0] = ped;
                 ((ulong*)(__args))[1] = (ulong)__ptr_0;
