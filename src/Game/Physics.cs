@@ -46,7 +46,7 @@ public static class Physics
         ptr2[15] = (breakWhenShot ? 1 : 0);
         // The last argument is the address of the zeroed out slot; it stays valid only for this
         // call because it lives on this method's stack.
-        ptr2[16] = (long)(nuint)ptr;
+        ptr2[16] = (long)ptr;
         // Return kind 1 is also used by GetRopeVertexCount for an int result; the handle is the
         // low 32 bits of the returned value.
         long result = Invoker.Call(16731672373918347808uL, 1, ptr2, 17, null);
@@ -91,10 +91,10 @@ public static class Physics
         ptr2[9] = Invoker.F2B(length);
         ptr2[10] = (p10 ? 1 : 0);
         ptr2[11] = (p11 ? 1 : 0);
-        ptr2[12] = (long)(nuint)ptr;
+        ptr2[12] = (long)ptr;
         // The address of the second slot, so the native writes p13's value eight bytes after
         // p12's.
-        ptr2[13] = (long)(nuint)(&ptr[1]);
+        ptr2[13] = (long)(&ptr[1]);
         Invoker.Call(4437713091426519747uL, 0, ptr2, 14, null);
         p12 = (int)(*ptr);
         p13 = (int)ptr[1];
@@ -145,7 +145,7 @@ public static class Physics
         }
 
         long* ptr2 = stackalloc long[1];
-        *ptr2 = (long)(nuint)ptr;
+        *ptr2 = (long)ptr;
         Invoker.Call(5959531772662662729uL, 0, ptr2, 1, null);
         // The native receives a pointer to a slot holding the caller's rope, and rope is
         // overwritten with what it leaves there.
@@ -169,7 +169,7 @@ public static class Physics
         }
 
         long* ptr2 = stackalloc long[1];
-        *ptr2 = (long)(nuint)ptr;
+        *ptr2 = (long)ptr;
         // The slot holding rope is passed by address and whatever the native leaves there is
         // copied back into rope.
         long result = Invoker.Call(18254295171343707542uL, 3, ptr2, 1, null);
@@ -267,7 +267,7 @@ public static class Physics
         }
 
         long* ptr2 = stackalloc long[2];
-        *ptr2 = (long)(nuint)ptr;
+        *ptr2 = (long)ptr;
         ptr2[1] = (toggle ? 1 : 0);
         Invoker.Call(17391114195629202344uL, 0, ptr2, 2, null);
         // The same pattern as DeleteRope: the incoming rope is sent and replaced by the slot's

@@ -360,7 +360,7 @@ namespace RAGE.Game
 			for (uint i = 0; i < 1; i++)
 				rv_train[i] = train;
 			long* args = stackalloc long[1];
-			*(ulong*)args = (ulong)(long*)rv_train;
+			*(ulong*)args = (ulong)rv_train;
 			Invoker.Call(6590650039989028757ul, 0, args, 1, null);
 			// The value left in the cell after the call is copied back to the ref parameter,
 			// narrowed to int.
@@ -387,7 +387,7 @@ namespace RAGE.Game
 			for (uint i = 0; i < 1; i++)
 				rv_vehicle[i] = vehicle;
 			long* args = stackalloc long[1];
-			*(ulong*)args = (ulong)(long*)rv_vehicle;
+			*(ulong*)args = (ulong)rv_vehicle;
 			Invoker.Call(16877355631701828943ul, 0, args, 1, null);
 			// After the call the caller's variable holds whatever the engine left in the cell,
 			// which is the original handle if nothing was written.
@@ -608,7 +608,7 @@ namespace RAGE.Game
 			for (uint i = 0; i < 1; i++)
 				rv_vehArray[i] = 0;
 			long* args = stackalloc long[1];
-			*(ulong*)args = (ulong)(long*)rv_vehArray;
+			*(ulong*)args = (ulong)rv_vehArray;
 			// The result is read before the out value is copied, and both come from the same call.
 			long __result = (long)Invoker.Call(11208927241441506024ul, 1, args, 1, null);
 			// Only the first cell is read back into the ref argument.
@@ -1256,7 +1256,7 @@ namespace RAGE.Game
 				rv_r[i] = 0;
 			long* args = stackalloc long[4];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_r;
+			*(ulong*)(args + 1) = (ulong)rv_r;
 			*(ulong*)(args + 2) = (ulong)(rv_r + 1);
 			*(ulong*)(args + 3) = (ulong)(rv_r + 2);
 			Invoker.Call(17567543846557062472ul, 0, args, 4, null);
@@ -1282,7 +1282,7 @@ namespace RAGE.Game
 				rv_colorPrimary[i] = 0;
 			long* args = stackalloc long[3];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_colorPrimary;
+			*(ulong*)(args + 1) = (ulong)rv_colorPrimary;
 			*(ulong*)(args + 2) = (ulong)(rv_colorPrimary + 1);
 			Invoker.Call(11642990248343929260ul, 0, args, 3, null);
 			// The primary colour comes from the first cell and the secondary colour from the
@@ -1313,7 +1313,7 @@ namespace RAGE.Game
 				rv_r[i] = 0;
 			long* args = stackalloc long[4];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_r;
+			*(ulong*)(args + 1) = (ulong)rv_r;
 			*(ulong*)(args + 2) = (ulong)(rv_r + 1);
 			*(ulong*)(args + 3) = (ulong)(rv_r + 2);
 			Invoker.Call(13136141173969739602ul, 0, args, 4, null);
@@ -1336,7 +1336,7 @@ namespace RAGE.Game
 				rv_r[i] = 0;
 			long* args = stackalloc long[4];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_r;
+			*(ulong*)(args + 1) = (ulong)rv_r;
 			*(ulong*)(args + 2) = (ulong)(rv_r + 1);
 			*(ulong*)(args + 3) = (ulong)(rv_r + 2);
 			Invoker.Call(9478332663426216668ul, 0, args, 4, null);
@@ -1436,7 +1436,7 @@ namespace RAGE.Game
 				rv_pearlescentColor[i] = 0;
 			long* args = stackalloc long[3];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_pearlescentColor;
+			*(ulong*)(args + 1) = (ulong)rv_pearlescentColor;
 			*(ulong*)(args + 2) = (ulong)(rv_pearlescentColor + 1);
 			Invoker.Call(4306607109209941751ul, 0, args, 3, null);
 			pearlescentColor = (int)rv_pearlescentColor[0];
@@ -1452,7 +1452,7 @@ namespace RAGE.Game
 				rv_color[i] = 0;
 			long* args = stackalloc long[2];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_color;
+			*(ulong*)(args + 1) = (ulong)rv_color;
 			Invoker.Call(9012939617897488694ul, 0, args, 2, null);
 			color = (int)rv_color[0];
         }
@@ -1464,7 +1464,7 @@ namespace RAGE.Game
 				rv_color[i] = 0;
 			long* args = stackalloc long[2];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_color;
+			*(ulong*)(args + 1) = (ulong)rv_color;
 			Invoker.Call(13214509638265019391ul, 0, args, 2, null);
 			color = (int)rv_color[0];
         }
@@ -1513,7 +1513,7 @@ namespace RAGE.Game
 				rv_lightsOn[i] = 0;
 			long* args = stackalloc long[3];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_lightsOn;
+			*(ulong*)(args + 1) = (ulong)rv_lightsOn;
 			*(ulong*)(args + 2) = (ulong)(rv_lightsOn + 1);
 			// This call returns a boolean and also fills two cells. The result is kept until both
 			// out values are copied.
@@ -1556,7 +1556,7 @@ namespace RAGE.Game
 				rv_entity[i] = 0;
 			long* args = stackalloc long[2];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_entity;
+			*(ulong*)(args + 1) = (ulong)rv_entity;
 			long __result = Invoker.Call(10330899868672905166ul, 3, args, 2, null);
 			entity = (int)rv_entity[0];
 			// Per the summary, false means no owner was found or the handle was invalid; entity is
@@ -1645,7 +1645,7 @@ namespace RAGE.Game
 				rv_paintType[i] = 0;
 			long* args = stackalloc long[4];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_paintType;
+			*(ulong*)(args + 1) = (ulong)rv_paintType;
 			*(ulong*)(args + 2) = (ulong)(rv_paintType + 1);
 			*(ulong*)(args + 3) = (ulong)(rv_paintType + 2);
 			Invoker.Call(16777699334157870739ul, 0, args, 4, null);
@@ -1670,7 +1670,7 @@ namespace RAGE.Game
 				rv_paintType[i] = 0;
 			long* args = stackalloc long[3];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_paintType;
+			*(ulong*)(args + 1) = (ulong)rv_paintType;
 			*(ulong*)(args + 2) = (ulong)(rv_paintType + 1);
 			Invoker.Call(9320529165889799976ul, 0, args, 3, null);
 			paintType = (int)rv_paintType[0];
@@ -1737,7 +1737,7 @@ namespace RAGE.Game
 				rv_r[i] = 0;
 			long* args = stackalloc long[4];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_r;
+			*(ulong*)(args + 1) = (ulong)rv_r;
 			*(ulong*)(args + 2) = (ulong)(rv_r + 1);
 			*(ulong*)(args + 3) = (ulong)(rv_r + 2);
 			Invoker.Call(8510095654457341311ul, 0, args, 4, null);
@@ -1823,7 +1823,7 @@ namespace RAGE.Game
 				rv_trailer[i] = 0;
 			long* args = stackalloc long[2];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_trailer;
+			*(ulong*)(args + 1) = (ulong)rv_trailer;
 			long __result = Invoker.Call(2079936996953260813ul, 3, args, 2, null);
 			trailer = (int)rv_trailer[0];
 			// The boolean result tells whether a trailer was found. trailer is assigned in either
@@ -1847,7 +1847,7 @@ namespace RAGE.Game
 				rv_r[i] = 0;
 			long* args = stackalloc long[4];
 			*args = vehicle;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_r;
+			*(ulong*)(args + 1) = (ulong)rv_r;
 			*(ulong*)(args + 2) = (ulong)(rv_r + 1);
 			*(ulong*)(args + 3) = (ulong)(rv_r + 2);
 			Invoker.Call(13129463142448411587ul, 0, args, 4, null);
@@ -2871,7 +2871,7 @@ namespace RAGE.Game
 			for (uint i = 0; i < 1; i++)
 				rv_train[i] = train;
 			long* args = stackalloc long[2];
-			*(ulong*)args = (ulong)(long*)rv_train;
+			*(ulong*)args = (ulong)rv_train;
 			args[1] = p1 ? 1 : 0;
 			Invoker.Call(13539901319752752104ul, 0, args, 2, null);
 			train = (int)rv_train[0];
@@ -4497,7 +4497,7 @@ namespace RAGE.Game
 				rv_modelHash[i] = 0;
 			long* args = stackalloc long[3];
 			*args = p0 ? 1 : 0;
-			*(ulong*)(args + 1) = (ulong)(long*)rv_modelHash;
+			*(ulong*)(args + 1) = (ulong)rv_modelHash;
 			*(ulong*)(args + 2) = (ulong)(rv_modelHash + 1);
 			Invoker.Call(386166814800147709ul, 0, args, 3, null);
 			// The first cell holds the model hash and the second holds p2, in the order of the
