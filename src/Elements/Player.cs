@@ -15,7 +15,7 @@ namespace RAGE.Elements
         /// <summary>
         /// Специфичные данные сущности. У игрока возвращает имя.
         /// </summary>
-        public string Name => RAGE.Native.Bridge.EntityGetName(remoteId, 0);
+        public string Name => RAGE.Native.Bridge.EntityGetName(remoteId, (byte)Type.Player);
 
         /// <summary>
         /// Транспорт, которым занят игрок. null если игрок не в транспорте или невалиден.
@@ -29,7 +29,7 @@ namespace RAGE.Elements
                 // give null.
                 var handle = GetVehicleIsIn(false);
                 if (handle == 0) return null;
-                var id = RAGE.Native.Bridge.EntityIdFromHandle(handle, 1);
+                var id = RAGE.Native.Bridge.EntityIdFromHandle(handle, (byte)Type.Vehicle);
                 return id >= 0 ? ElementRegistry.Vehicle((ushort)id) : null;
             }
         }

@@ -174,7 +174,7 @@ namespace RAGE.Native
             // map.
             int handle = Int(a, c, i);
             if (handle == 0) return null;
-            int id = Bridge.EntityIdFromHandle(handle, 1);
+            int id = Bridge.EntityIdFromHandle(handle, (byte)RAGE.Elements.Type.Vehicle);
             return id >= 0 ? ElementRegistry.Vehicle((ushort)id) : ElementRegistry.VehicleForHandle(handle);
         }
 
@@ -266,7 +266,7 @@ namespace RAGE.Native
                         int kh = Int(a, c, 2);
                         if (kh != 0)
                         {
-                            int kid = Bridge.EntityIdFromHandle(kh, 0);
+                            int kid = Bridge.EntityIdFromHandle(kh, (byte)RAGE.Elements.Type.Player);
                             if (kid >= 0) killer = ElementRegistry.Player((ushort)kid);
                         }
                     }
