@@ -359,7 +359,7 @@ namespace RAGE.Native
                     // same name.
                     ProcDelegate proc;
                     lock (Events.Procs) Events.Procs.TryGetValue(name, out proc);
-                    if (proc != null) Bridge.CallRemote(name, ArgCodec.Join(new[] { proc(callArgs) }));
+                    if (proc != null) Events.CallRemote(name, proc(callArgs));
                     if (Events.EnableKeyRemoteEvent)
                         Events.OnEventTriggeredByKey?.Invoke(Joaat(name), callArgs, cancel);
                     break;
