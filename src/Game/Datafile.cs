@@ -11,8 +11,9 @@ namespace RAGE.Game
     public static class Datafile
     {
         /// <summary>
-        /// The engine takes the array handle by reference: slot 0 holds a pointer to a zeroed stack
-        /// cell, and whatever the native leaves there is copied back into arrayData afterwards.
+        /// The engine takes the array handle by reference: slot 0 holds a pointer to a stack cell
+        /// seeded with arrayData, and whatever the native leaves there is copied back into
+        /// arrayData afterwards.
         /// </summary>
         public static unsafe void ArrayValueAddBoolean(ref int arrayData, bool value)
         {
@@ -20,11 +21,11 @@ namespace RAGE.Game
             // full slot without overrunning.
             long* v0 = stackalloc long[1];
 
-            // Zeroing matters because stackalloc memory is not guaranteed to be cleared when
-            // locals are not auto-initialised, and the incoming arrayData is never copied in, so
-            // the native always starts from 0.
+            // Seeding matters because stackalloc memory is not guaranteed to be cleared when
+            // locals are not auto-initialised, and the native reads the caller's handle from the
+            // cell.
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             // One slot for the reference pointer plus one per value argument; the count passed to
             // Invoker.Call must match this size.
@@ -49,7 +50,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1];
             v1[0] = (long)v0;
@@ -65,7 +66,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 1];
             v1[0] = (long)v0;
@@ -82,7 +83,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 1];
             v1[0] = (long)v0;
@@ -105,7 +106,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = arrayData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -132,7 +133,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 3];
             v1[0] = (long)v0;
@@ -152,7 +153,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 1];
             v1[0] = (long)v0;
@@ -169,7 +170,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1];
             v1[0] = (long)v0;
@@ -184,7 +185,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 1];
             v1[0] = (long)v0;
@@ -200,7 +201,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 1];
             v1[0] = (long)v0;
@@ -218,7 +219,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 1];
             v1[0] = (long)v0;
@@ -234,7 +235,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 1];
             v1[0] = (long)v0;
@@ -252,7 +253,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 1];
             v1[0] = (long)v0;
@@ -268,7 +269,7 @@ namespace RAGE.Game
             long* v0 = stackalloc long[1];
 
             for (int i = 0; i < 1; ++i)
-                v0[i] = 0;
+                v0[i] = arrayData;
 
             long* v1 = stackalloc long[1 + 1];
             v1[0] = (long)v0;
@@ -296,7 +297,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -321,7 +322,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -346,7 +347,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -371,7 +372,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -396,7 +397,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -421,7 +422,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -446,7 +447,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -471,7 +472,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -496,7 +497,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -521,7 +522,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 1];
                 v1[0] = (long)v0;
@@ -548,7 +549,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 2];
                 v1[0] = (long)v0;
@@ -573,7 +574,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 2];
                 v1[0] = (long)v0;
@@ -598,7 +599,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 2];
                 v1[0] = (long)v0;
@@ -628,7 +629,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 long* v1 = stackalloc long[1 + 2];
                 v1[0] = (long)v0;
@@ -655,7 +656,7 @@ namespace RAGE.Game
                 long* v0 = stackalloc long[1];
 
                 for (int i = 0; i < 1; ++i)
-                    v0[i] = 0;
+                    v0[i] = objectData;
 
                 // The slots are the reference pointer, the key and three float bit patterns, 1 + 4
                 // in total.

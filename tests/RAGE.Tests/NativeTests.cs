@@ -59,6 +59,11 @@ public class NativeTests : HostTest
         Assert.Equal(12, sent);
         UiBase.RemoveBlip(ref blip);
         Assert.Equal(14, sent);
+        int array = 7, obj = 9;
+        Datafile.ArrayValueAddBoolean(ref array, true);
+        Assert.Equal((7, 7), (sent, array));
+        Datafile.ObjectValueAddString(ref obj, "key", "value");
+        Assert.Equal((9, 9), (sent, obj));
     }
 
     [Fact]
